@@ -1,0 +1,7 @@
+using UnityEngine;
+
+[System.Serializable]
+public class GetUniStormComponents_JS_Mobile : MonoBehaviour {
+    public virtual void Main() {
+    }
+}
