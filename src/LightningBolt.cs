@@ -2,6 +2,8 @@ using UnityEngine;
 
 [System.Serializable]
 public partial class LightningBolt : MonoBehaviour {
+    public Material lightningBolt1, lightningBolt2, lightningBolt3;
+    float timer;
     public virtual void Start() {
     }
     public virtual void Update() {

@@ -2,6 +2,7 @@ using UnityEngine;
 
 [System.Serializable]
 public partial class RandomLightningPosition : MonoBehaviour {
+    float timer;
     public virtual void Start() {
     }
     public virtual void Update() {
