@@ -10,19 +10,19 @@ public partial class LightningBolt : MonoBehaviour {
         // Checks run in ascending order so the last passed threshold wins: material 2, then 3, 2,
         // 1.
         timer += Time.deltaTime;
-        if ((timer >= 0.12f)) {
+        if (timer >= 0.12f) {
             this.GetComponent<Renderer>().material = lightningBolt2;
         }
-        if ((timer >= 0.24f)) {
+        if (timer >= 0.24f) {
             this.GetComponent<Renderer>().material = lightningBolt3;
         }
-        if ((timer >= 0.36f)) {
+        if (timer >= 0.36f) {
             this.GetComponent<Renderer>().material = lightningBolt2;
         }
-        if ((timer >= 0.48f)) {
+        if (timer >= 0.48f) {
             this.GetComponent<Renderer>().material = lightningBolt1;
         }
-        if ((timer >= 0.6f)) {
+        if (timer >= 0.6f) {
             // After 0.6 s the whole GameObject is removed.
             Destroy(this.gameObject);
         }
